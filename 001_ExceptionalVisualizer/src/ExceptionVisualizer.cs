@@ -4,6 +4,8 @@ using Microsoft.VisualStudio.DebuggerVisualizers;
 using ExceptionalVisualizer.UI.View;
 using ExceptionalVisualizer.UI.Controller;
 
+[assembly: System.Diagnostics.DebuggerVisualizer(typeof(ExceptionalVisualizer.ExceptionVisualizer), Target = typeof(Exception), Description = "Exception Visualizer")]
+
 namespace ExceptionalVisualizer
 {
 	public class ExceptionVisualizer : DialogDebuggerVisualizer
